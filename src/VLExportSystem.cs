@@ -10,10 +10,9 @@ namespace VR_VL_Export
     {
         #region Singleton
         /// <summary>
-        /// Never assigned in the shown code, so it holds null unless the other part of this partial
-        /// class sets it; calls through it fail until then.
+        /// The one shared instance, through which the profile is read and saved.
         /// </summary>
-        static public readonly VLExportSystem Instance;
+        static public readonly VLExportSystem Instance = new VLExportSystem();
         #endregion
 
         #region Other Function
@@ -37,6 +36,15 @@ namespace VR_VL_Export
             // The list created just above is discarded; the caller gets whatever ImportDesToJson
             // returns.
             result = ImportDesToJson(pathName, descriptionName);
+            return result;
+        }
+
+        List<LitJson.JsonData> ImportDesToJson(string pathName, string descriptionName)
+        {
+            LitJson.JsonData des = ImportFromFile(System.IO.Path.Combine(pathName, descriptionName));
+            List<LitJson.JsonData> result = new List<LitJson.JsonData>();
+            for (int i = 0; i < des.Count; i++)
+                result.Add(des[i]);
             return result;
         }
         #endregion
